@@ -16,6 +16,7 @@ namespace Example {
 			Directory.CreateDirectory (cacheFolder);
 
 			Jobs.Formats ();
+			Jobs.EncodedImage (image);
 			return 0;
 		}
 	}

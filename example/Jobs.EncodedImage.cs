@@ -1,0 +1,39 @@
+using System;
+using System.IO;
+using Android.Runtime;
+using Com.Facebook.Common.Internal;
+using Image = Com.Facebook.Imagepipeline.Image.EncodedImage;
+
+namespace Example {
+
+	/// <summary>Hands the encoded image a new stream over the file each time it asks.</summary>
+	class FileStreamSupplier : Java.Lang.Object, ISupplier {
+		readonly string path;
+
+		public FileStreamSupplier (string path)
+		{
+			this.path = path;
+		}
+
+		public Java.Lang.Object Get () => new InputStreamAdapter (File.OpenRead (path));
+	}
+
+	static partial class Jobs {
+		public static void EncodedImage (string image)
+		{
+			Console.WriteLine ("Encoded image:");
+			long length;
+			try {
+				using (var file = File.OpenRead (image))
+					length = file.Length;
+			} catch (Exception e) when (e is IOException || e is UnauthorizedAccessException) {
+				Console.WriteLine ($"  cannot read the image file '{image}': {e.Message}");
+				return;
+			}
+			var encoded = new Image (new FileStreamSupplier (image), (int) length);
+			encoded.ParseMetaData ();
+			Console.WriteLine ($"  {image}: format {encoded.ImageFormat}, size {encoded.Size} bytes, {encoded.Width}x{encoded.Height}, rotation {encoded.RotationAngle}");
+			Image.CloseSafely (encoded);
+		}
+	}
+}
