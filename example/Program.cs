@@ -17,6 +17,7 @@ namespace Example {
 
 			Jobs.Formats ();
 			Jobs.EncodedImage (image);
+			Jobs.CacheKey (image);
 			return 0;
 		}
 	}

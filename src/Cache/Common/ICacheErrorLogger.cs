@@ -15,6 +15,7 @@ namespace Com.Facebook.Cache.Common
 		/// The parameters follow the Java logError signature in order: category, class, message,
 		/// throwable.
 		/// </summary>
+		[Register ("logError", "(Lcom/facebook/cache/common/CacheErrorLogger$CacheErrorCategory;Ljava/lang/Class;Ljava/lang/String;Ljava/lang/Throwable;)V", "GetLogError_Lcom_facebook_cache_common_CacheErrorLogger_CacheErrorCategory_Ljava_lang_Class_Ljava_lang_String_Ljava_lang_Throwable_Handler:Com.Facebook.Cache.Common.ICacheErrorLoggerInvoker, Naxam.FrescoImagePipelineBase.Droid")]
 		void LogError (CacheErrorLoggerCacheErrorCategory p0, Class p1, string p2, Throwable p3);
 	}
 
