@@ -14,10 +14,12 @@ namespace Example {
 			}
 			string image = args [0], cacheFolder = args [1];
 			Directory.CreateDirectory (cacheFolder);
+			JavaSide.JContext.CacheDir = Path.GetFullPath (cacheFolder);
 
 			Jobs.Formats ();
 			Jobs.EncodedImage (image);
 			Jobs.CacheKey (image);
+			Jobs.DiskCacheConfig (cacheFolder);
 			return 0;
 		}
 	}

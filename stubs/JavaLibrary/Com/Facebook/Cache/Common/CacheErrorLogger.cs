@@ -55,3 +55,11 @@ namespace JavaLibrary.Com.Facebook.Cache.Common {
 		public static CacheErrorCategory valueOf (string name) => ValueOf (all, name);
 	}
 }
+
+namespace JavaLibrary.Com.Facebook.Cache.Common {
+
+	[JavaClass ("com/facebook/cache/common/NoOpCacheErrorLogger")]
+	public class NoOpCacheErrorLogger : JObject, CacheErrorLogger {
+		public void logError (CacheErrorCategory category, JClass clazz, string message, JThrowable throwable) {}
+	}
+}
