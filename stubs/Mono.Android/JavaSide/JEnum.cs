@@ -1,6 +1,7 @@
 // Stand-in for the Android runtime: java/lang/Enum, the base of the Java enum constants of the
 // in-process Java VM.
-using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace JavaSide {
 
@@ -28,11 +29,11 @@ namespace JavaSide {
 		public override string toString () => constantName;
 
 		/// <summary>The constant of the name, as an enum's valueOf finds it; no such constant throws.</summary>
-		public static T ValueOf<T> (T [] values, string name) where T : JEnum
+		public static T ValueOf<T> (IEnumerable<T> values, string name) where T : JEnum
 		{
 			if (name == null)
 				throw Vm.Throw ("java/lang/NullPointerException", "Name is null");
-			return Array.Find (values, v => v.constantName == name)
+			return values.FirstOrDefault (v => v.constantName == name)
 				?? throw Vm.Throw ("java/lang/IllegalArgumentException", "No enum constant " + Vm.ClassFor (typeof (T)).Name + "." + name);
 		}
 	}

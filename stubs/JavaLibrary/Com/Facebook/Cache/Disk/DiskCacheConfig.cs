@@ -10,7 +10,7 @@ namespace JavaLibrary.Com.Facebook.Cache.Disk {
 
 	[JavaClass ("com/facebook/cache/disk/DiskCacheConfig")]
 	public class DiskCacheConfig : JObject {
-		const string Builder = "Lcom/facebook/cache/disk/DiskCacheConfig$Builder;";
+		internal const string Builder = "Lcom/facebook/cache/disk/DiskCacheConfig$Builder;";
 
 		int version;
 		string baseDirectoryName;
@@ -82,7 +82,7 @@ namespace JavaLibrary.Com.Facebook.Cache.Disk {
 
 	[JavaClass ("com/facebook/cache/disk/DiskCacheConfig$Builder")]
 	public class DiskCacheConfigBuilder : JObject {
-		const string Builder = "Lcom/facebook/cache/disk/DiskCacheConfig$Builder;";
+		const string Builder = DiskCacheConfig.Builder;
 		const long MB = 1024 * 1024;
 
 		internal int version = 1;
