@@ -1,0 +1,141 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Facebook.Binaryresource {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.binaryresource']/interface[@name='BinaryResource']"
+	[Register ("com/facebook/binaryresource/BinaryResource", "", "Com.Facebook.Binaryresource.IBinaryResourceInvoker")]
+	public interface IBinaryResource : IJavaObject {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.binaryresource']/interface[@name='BinaryResource']/method[@name='openStream' and count(parameter)=0]"
+		[Register ("openStream", "()Ljava/io/InputStream;", "GetOpenStreamHandler:Com.Facebook.Binaryresource.IBinaryResourceInvoker, Naxam.FrescoImagePipelineBase.Droid")]
+		global::System.IO.Stream OpenStream ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.binaryresource']/interface[@name='BinaryResource']/method[@name='read' and count(parameter)=0]"
+		[Register ("read", "()[B", "GetReadHandler:Com.Facebook.Binaryresource.IBinaryResourceInvoker, Naxam.FrescoImagePipelineBase.Droid")]
+		byte[] Read ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.binaryresource']/interface[@name='BinaryResource']/method[@name='size' and count(parameter)=0]"
+		[Register ("size", "()J", "GetSizeHandler:Com.Facebook.Binaryresource.IBinaryResourceInvoker, Naxam.FrescoImagePipelineBase.Droid")]
+		long Size ();
+
+	}
+
+	[global::Android.Runtime.Register ("com/facebook/binaryresource/BinaryResource", DoNotGenerateAcw=true)]
+	internal class IBinaryResourceInvoker : global::Java.Lang.Object, IBinaryResource {
+
+		IntPtr class_ref;
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/facebook/binaryresource/BinaryResource");
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IBinaryResourceInvoker); }
+		}
+
+		public static IBinaryResource GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IBinaryResource> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.facebook.binaryresource.BinaryResource"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IBinaryResourceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_openStream;
+#pragma warning disable 0169
+		static Delegate GetOpenStreamHandler ()
+		{
+			if (cb_openStream == null)
+				cb_openStream = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_OpenStream);
+			return cb_openStream;
+		}
+
+		static IntPtr n_OpenStream (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Facebook.Binaryresource.IBinaryResource __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Binaryresource.IBinaryResource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (__this.OpenStream ());
+		}
+#pragma warning restore 0169
+
+		IntPtr id_openStream;
+		public unsafe global::System.IO.Stream OpenStream ()
+		{
+			if (id_openStream == IntPtr.Zero)
+				id_openStream = JNIEnv.GetMethodID (class_ref, "openStream", "()Ljava/io/InputStream;");
+			return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_openStream), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate cb_read;
+#pragma warning disable 0169
+		static Delegate GetReadHandler ()
+		{
+			if (cb_read == null)
+				cb_read = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_Read);
+			return cb_read;
+		}
+
+		static IntPtr n_Read (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Facebook.Binaryresource.IBinaryResource __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Binaryresource.IBinaryResource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewArray (__this.Read ());
+		}
+#pragma warning restore 0169
+
+		IntPtr id_read;
+		public unsafe byte[] Read ()
+		{
+			if (id_read == IntPtr.Zero)
+				id_read = JNIEnv.GetMethodID (class_ref, "read", "()[B");
+			return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_read), JniHandleOwnership.TransferLocalRef, typeof (byte));
+		}
+
+		static Delegate cb_size;
+#pragma warning disable 0169
+		static Delegate GetSizeHandler ()
+		{
+			if (cb_size == null)
+				cb_size = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_Size);
+			return cb_size;
+		}
+
+		static long n_Size (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Facebook.Binaryresource.IBinaryResource __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Binaryresource.IBinaryResource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.Size ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_size;
+		public unsafe long Size ()
+		{
+			if (id_size == IntPtr.Zero)
+				id_size = JNIEnv.GetMethodID (class_ref, "size", "()J");
+			return JNIEnv.CallLongMethod (Handle, id_size);
+		}
+
+	}
+
+}
