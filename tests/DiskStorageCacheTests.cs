@@ -1,0 +1,97 @@
+using System;
+using System.IO;
+using System.Linq;
+using Com.Facebook.Cache.Common;
+using Com.Facebook.Cache.Disk;
+using Xunit;
+
+namespace Tests {
+
+	public class DiskStorageCacheTests {
+
+		class Writer : Java.Lang.Object, IWriterCallback {
+			readonly byte [] bytes;
+			public Writer (byte [] bytes) { this.bytes = bytes; }
+			public void Write (Stream os)
+			{
+				if (bytes == null)
+					throw new InvalidOperationException ("no bytes");
+				os.Write (bytes, 0, bytes.Length);
+			}
+		}
+
+		class Logger : Java.Lang.Object, ICacheErrorLogger {
+			public CacheErrorLoggerCacheErrorCategory Last;
+			public void LogError (CacheErrorLoggerCacheErrorCategory p0, Java.Lang.Class p1, string p2, Java.Lang.Throwable p3) => Last = p0;
+		}
+
+		readonly string folder = Path.Combine (Path.GetTempPath (), "disk-cache-" + Guid.NewGuid ().ToString ("N"));
+
+		DiskStorageCache Cache (long limit, ICacheErrorLogger logger = null) =>
+			new DiskStorageCache (new DefaultDiskStorage (new Java.IO.File (folder), 1, logger), null,
+				new DiskStorageCache.Params (0, limit, limit), null, logger, null, null, null, false);
+
+		static byte [] Bytes (int n, byte b) => Enumerable.Repeat (b, n).ToArray ();
+
+		[Fact]
+		public void InsertsAndReadsBack ()
+		{
+			var cache = Cache (1 << 20);
+			var key = new SimpleCacheKey ("a");
+			var data = new byte [] { 1, 2, 3, 4, 5 };
+			cache.Insert (key, new Writer (data));
+			Assert.Equal (data, cache.GetResource (key).Read ());
+			Assert.True (cache.HasKeySync (key) && cache.HasKey (key) && cache.Probe (key));
+			Assert.Equal ((1L, 5L), (cache.Count, cache.Size));
+		}
+
+		[Fact]
+		public void EvictsOldestPastTheLimit ()
+		{
+			var cache = Cache (250);
+			for (int i = 0; i < 3; i++) {
+				cache.Insert (new SimpleCacheKey ("k" + i), new Writer (Bytes (100, (byte) i)));
+				System.Threading.Thread.Sleep (20);
+			}
+			Assert.Equal ((2L, 200L), (cache.Count, cache.Size));
+			Assert.Null (cache.GetResource (new SimpleCacheKey ("k0")));
+			Assert.NotNull (cache.GetResource (new SimpleCacheKey ("k2")));
+		}
+
+		[Fact]
+		public void ClearsOldEntriesByAge ()
+		{
+			var cache = Cache (1 << 20);
+			cache.Insert (new SimpleCacheKey ("old"), new Writer (Bytes (10, 1)));
+			foreach (var f in Directory.GetFiles (folder, "*", SearchOption.AllDirectories))
+				File.SetLastWriteTimeUtc (f, DateTime.UtcNow.AddHours (-2));
+			cache.Insert (new SimpleCacheKey ("new"), new Writer (Bytes (10, 2)));
+			Assert.True (cache.ClearOldEntries (3600_000) < 3600_000);
+			Assert.False (cache.HasKey (new SimpleCacheKey ("old")));
+			Assert.True (cache.HasKey (new SimpleCacheKey ("new")));
+		}
+
+		[Fact]
+		public void RemovesAndClearsAll ()
+		{
+			var cache = Cache (1 << 20);
+			cache.Insert (new SimpleCacheKey ("a"), new Writer (Bytes (10, 1)));
+			cache.Insert (new SimpleCacheKey ("b"), new Writer (Bytes (20, 2)));
+			cache.Remove (new SimpleCacheKey ("a"));
+			Assert.Equal ((1L, 20L), (cache.Count, cache.Size));
+			cache.ClearAll ();
+			Assert.Equal ((0L, 0L), (cache.Count, cache.Size));
+			Assert.False (cache.HasKey (new SimpleCacheKey ("b")));
+		}
+
+		[Fact]
+		public void FailingWriterReachesTheErrorLogger ()
+		{
+			var logger = new Logger ();
+			var cache = Cache (1 << 20, logger);
+			Assert.ThrowsAny<Exception> (() => cache.Insert (new SimpleCacheKey ("a"), new Writer (null)));
+			Assert.Equal (CacheErrorLoggerCacheErrorCategory.WriteCallbackError, logger.Last);
+			Assert.Equal (0L, cache.Count);
+		}
+	}
+}
