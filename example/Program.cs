@@ -20,6 +20,7 @@ namespace Example {
 			Jobs.EncodedImage (image);
 			Jobs.CacheKey (image);
 			Jobs.DiskCacheConfig (cacheFolder);
+			Jobs.DiskStorageCache (image, cacheFolder);
 			return 0;
 		}
 	}
