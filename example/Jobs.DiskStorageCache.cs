@@ -21,6 +21,20 @@ namespace Example {
 		}
 	}
 
+	/// <summary>Prints each event the cache sends.</summary>
+	class EventPrinter : Java.Lang.Object, ICacheEventListener {
+		static void Print (string name, ICacheEvent e) =>
+			Console.WriteLine ($"  event {name}: {e.CacheKey?.UriString} item {e.ItemSize} bytes, cache {e.CacheSize}/{e.CacheLimit}");
+		public void OnHit (ICacheEvent e) => Print ("hit", e);
+		public void OnMiss (ICacheEvent e) => Print ("miss", e);
+		public void OnWriteAttempt (ICacheEvent e) => Print ("write attempt", e);
+		public void OnWriteSuccess (ICacheEvent e) => Print ("write success", e);
+		public void OnReadException (ICacheEvent e) => Print ("read exception", e);
+		public void OnWriteException (ICacheEvent e) => Print ("write exception", e);
+		public void OnEviction (ICacheEvent e) => Print ("eviction", e);
+		public void OnCleared () => Console.WriteLine ("  event cleared");
+	}
+
 	static partial class Jobs {
 		public static void DiskStorageCache (string image, string cacheFolder)
 		{
@@ -31,7 +45,7 @@ namespace Example {
 			}
 			var cache = new Com.Facebook.Cache.Disk.DiskStorageCache (
 				new DefaultDiskStorage (new Java.IO.File (cacheFolder), 1, null), null,
-				new Com.Facebook.Cache.Disk.DiskStorageCache.Params (0, 10 << 20, 40 << 20), null, null, null, null, null, true);
+				new Com.Facebook.Cache.Disk.DiskStorageCache.Params (0, 10 << 20, 40 << 20), new EventPrinter (), null, null, null, null, true);
 			var key = new SimpleCacheKey (new Uri (Path.GetFullPath (image)).ToString ());
 			try {
 				cache.Insert (key, new FileWriter (image));
@@ -43,6 +57,10 @@ namespace Example {
 			Console.WriteLine ($"  inserted {image}; read back {back.Size ()} bytes, same as the file: {File.ReadAllBytes (image).AsSpan ().SequenceEqual (back.Read ())}");
 			Console.WriteLine ($"  cache size {cache.Size} bytes, count {cache.Count}, enabled {cache.IsEnabled}, index ready {cache.IsIndexReady}");
 			Console.WriteLine ($"  dump info: {cache.DumpInfo}");
+			cache.TrimToMinimum ();
+			Console.WriteLine ($"  after trim to minimum: count {cache.Count}");
+			cache.TrimToNothing ();
+			Console.WriteLine ($"  after trim to nothing: count {cache.Count}, has the image {cache.HasKey (key)}");
 		}
 	}
 }

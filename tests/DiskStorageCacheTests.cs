@@ -25,11 +25,24 @@ namespace Tests {
 			public void LogError (CacheErrorLoggerCacheErrorCategory p0, Java.Lang.Class p1, string p2, Java.Lang.Throwable p3) => Last = p0;
 		}
 
+		class Listener : Java.Lang.Object, ICacheEventListener {
+			public readonly System.Collections.Generic.List<string> Events = new ();
+			void Tell (string name, ICacheEvent e) => Events.Add ($"{name} {e.CacheKey?.UriString} {e.ItemSize}");
+			public void OnHit (ICacheEvent e) => Tell ("hit", e);
+			public void OnMiss (ICacheEvent e) => Tell ("miss", e);
+			public void OnWriteAttempt (ICacheEvent e) => Tell ("attempt", e);
+			public void OnWriteSuccess (ICacheEvent e) => Tell ("write", e);
+			public void OnReadException (ICacheEvent e) => Tell ("read-error", e);
+			public void OnWriteException (ICacheEvent e) => Tell ("write-error", e);
+			public void OnEviction (ICacheEvent e) => Tell ("evict", e);
+			public void OnCleared () => Events.Add ("cleared");
+		}
+
 		readonly string folder = Path.Combine (Path.GetTempPath (), "disk-cache-" + Guid.NewGuid ().ToString ("N"));
 
-		DiskStorageCache Cache (long limit, ICacheErrorLogger logger = null) =>
+		DiskStorageCache Cache (long limit, ICacheErrorLogger logger = null, ICacheEventListener listener = null) =>
 			new DiskStorageCache (new DefaultDiskStorage (new Java.IO.File (folder), 1, logger), null,
-				new DiskStorageCache.Params (0, limit, limit), null, logger, null, null, null, false);
+				new DiskStorageCache.Params (0, limit, limit), listener, logger, null, null, null, false);
 
 		static byte [] Bytes (int n, byte b) => Enumerable.Repeat (b, n).ToArray ();
 
@@ -43,6 +56,20 @@ namespace Tests {
 			Assert.Equal (data, cache.GetResource (key).Read ());
 			Assert.True (cache.HasKeySync (key) && cache.HasKey (key) && cache.Probe (key));
 			Assert.Equal ((1L, 5L), (cache.Count, cache.Size));
+		}
+
+		[Fact]
+		public void TellsTheListener ()
+		{
+			var listener = new Listener ();
+			var cache = Cache (150, listener: listener);
+			cache.Insert (new SimpleCacheKey ("a"), new Writer (Bytes (100, 1)));
+			System.Threading.Thread.Sleep (20);
+			cache.GetResource (new SimpleCacheKey ("a"));
+			cache.GetResource (new SimpleCacheKey ("none"));
+			cache.Insert (new SimpleCacheKey ("b"), new Writer (Bytes (100, 2)));
+			cache.ClearAll ();
+			Assert.Equal (new [] { "attempt a 0", "write a 100", "hit a 100", "miss none 0", "attempt b 0", "write b 100", "evict  100", "cleared" }, listener.Events);
 		}
 
 		[Fact]
