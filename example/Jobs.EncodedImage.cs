@@ -19,7 +19,8 @@ namespace Example {
 	}
 
 	static partial class Jobs {
-		public static void EncodedImage (string image)
+		/// <summary>Parses the image file; its width and height, or null where it can't be read.</summary>
+		public static (int Width, int Height)? EncodedImage (string image)
 		{
 			Console.WriteLine ("Encoded image:");
 			long length;
@@ -28,12 +29,14 @@ namespace Example {
 					length = file.Length;
 			} catch (Exception e) when (e is IOException || e is UnauthorizedAccessException) {
 				Console.WriteLine ($"  cannot read the image file '{image}': {e.Message}");
-				return;
+				return null;
 			}
 			var encoded = new Image (new FileStreamSupplier (image), (int) length);
 			encoded.ParseMetaData ();
 			Console.WriteLine ($"  {image}: format {encoded.ImageFormat}, size {encoded.Size} bytes, {encoded.Width}x{encoded.Height}, rotation {encoded.RotationAngle}");
+			var size = (encoded.Width, encoded.Height);
 			Image.CloseSafely (encoded);
+			return size;
 		}
 	}
 }

@@ -17,10 +17,12 @@ namespace Example {
 			JavaSide.JContext.CacheDir = Path.GetFullPath (cacheFolder);
 
 			Jobs.Formats ();
-			Jobs.EncodedImage (image);
+			var size = Jobs.EncodedImage (image);
 			Jobs.CacheKey (image);
 			Jobs.DiskCacheConfig (cacheFolder);
 			Jobs.DiskStorageCache (image, cacheFolder);
+			if (size != null)
+				Jobs.Bitmaps (size.Value.Width, size.Value.Height);
 			return 0;
 		}
 	}

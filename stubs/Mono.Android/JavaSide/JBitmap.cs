@@ -1,0 +1,58 @@
+// Stand-in for the Android runtime: android/graphics/Bitmap of the in-process Java VM, a plain
+// bitmap that holds its size, config and pixels and can be recycled; nothing is drawn.
+using System;
+
+namespace JavaSide {
+
+	[JavaClass ("android/graphics/Bitmap")]
+	public class JBitmap : JObject {
+		int width, height;
+		JConfig config;
+		int[] pixels;
+
+		[JavaClass ("android/graphics/Bitmap$Config")]
+		public sealed class JConfig : JEnum {
+			public static readonly JConfig ALPHA_8 = new JConfig ("ALPHA_8", 0, 1);
+			public static readonly JConfig RGB_565 = new JConfig ("RGB_565", 1, 2);
+			public static readonly JConfig ARGB_4444 = new JConfig ("ARGB_4444", 2, 2);
+			public static readonly JConfig ARGB_8888 = new JConfig ("ARGB_8888", 3, 4);
+
+			/// <summary>Bytes that one pixel of this config takes.</summary>
+			public readonly int BytesPerPixel;
+
+			JConfig (string name, int ordinal, int bytesPerPixel) : base (name, ordinal)
+			{
+				BytesPerPixel = bytesPerPixel;
+			}
+		}
+
+		[JavaMember ("createBitmap", "(IILandroid/graphics/Bitmap$Config;)Landroid/graphics/Bitmap;")]
+		public static JBitmap createBitmap (int width, int height, JConfig config)
+		{
+			if (config == null)
+				throw Vm.Throw ("java/lang/NullPointerException", "config");
+			if (width <= 0 || height <= 0)
+				throw Vm.Throw ("java/lang/IllegalArgumentException", "width and height must be > 0");
+			return new JBitmap { width = width, height = height, config = config, pixels = new int [width * height] };
+		}
+
+		[JavaMember ("getWidth", "()I")]
+		public int getWidth () => width;
+
+		[JavaMember ("getHeight", "()I")]
+		public int getHeight () => height;
+
+		[JavaMember ("getConfig", "()Landroid/graphics/Bitmap$Config;")]
+		public JConfig getConfig () => config;
+
+		[JavaMember ("getByteCount", "()I")]
+		public int getByteCount () => width * height * config.BytesPerPixel;
+
+		[JavaMember ("isRecycled", "()Z")]
+		public bool isRecycled () => pixels == null;
+
+		/// <summary>Frees the pixels; the bitmap keeps its size but can no longer be drawn.</summary>
+		[JavaMember ("recycle", "()V")]
+		public void recycle () => pixels = null;
+	}
+}
