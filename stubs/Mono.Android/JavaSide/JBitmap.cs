@@ -6,7 +6,7 @@ namespace JavaSide {
 
 	[JavaClass ("android/graphics/Bitmap")]
 	public class JBitmap : JObject {
-		int width, height;
+		int width, height, density;
 		JConfig config;
 		int[] pixels;
 
@@ -47,6 +47,47 @@ namespace JavaSide {
 
 		[JavaMember ("getByteCount", "()I")]
 		public int getByteCount () => width * height * config.BytesPerPixel;
+
+		[JavaMember ("getDensity", "()I")]
+		public int getDensity () => density;
+
+		[JavaMember ("setDensity", "(I)V")]
+		public void setDensity (int density) => this.density = density;
+
+		[JavaMember ("getPixel", "(II)I")]
+		public int getPixel (int x, int y)
+		{
+			Check (x, y, 1, 1);
+			return pixels [y * width + x];
+		}
+
+		/// <summary>Copies a rectangle of pixels out; row after row, stride apart, from offset on.</summary>
+		[JavaMember ("getPixels", "([IIIIIII)V")]
+		public void getPixels (int [] colors, int offset, int stride, int x, int y, int width, int height)
+		{
+			Check (x, y, width, height);
+			for (int row = 0; row < height; row++)
+				Array.Copy (pixels, (y + row) * this.width + x, colors, offset + row * stride, width);
+		}
+
+		/// <summary>Copies a rectangle of pixels in; row after row, stride apart, from offset on.</summary>
+		[JavaMember ("setPixels", "([IIIIIII)V")]
+		public void setPixels (int [] colors, int offset, int stride, int x, int y, int width, int height)
+		{
+			Check (x, y, width, height);
+			if (offset < 0 || Math.Abs (stride) < width || height > 0 && (offset + (height - 1) * stride < 0 || offset + (height - 1) * stride + width > colors.Length))
+				throw Vm.Throw ("java/lang/ArrayIndexOutOfBoundsException", "colors");
+			for (int row = 0; row < height; row++)
+				Array.Copy (colors, offset + row * stride, pixels, (y + row) * this.width + x, width);
+		}
+
+		void Check (int x, int y, int width, int height)
+		{
+			if (pixels == null)
+				throw Vm.Throw ("java/lang/IllegalStateException", "Can't access a recycled bitmap");
+			if (x < 0 || y < 0 || x + width > this.width || y + height > this.height)
+				throw Vm.Throw ("java/lang/IllegalArgumentException", "x, y, width and height must lie within the bitmap");
+		}
 
 		[JavaMember ("isRecycled", "()Z")]
 		public bool isRecycled () => pixels == null;

@@ -19,6 +19,8 @@ namespace Android.Graphics {
 		public int Width => Target.getWidth ();
 		public int Height => Target.getHeight ();
 		public int ByteCount => Target.getByteCount ();
+		public int Density => Target.getDensity ();
+		public int GetPixel (int x, int y) => Vm.Run (() => Target.getPixel (x, y));
 		public bool IsRecycled => Target.isRecycled ();
 		public void Recycle () => Vm.Run (() => Target.recycle ());
 
