@@ -23,6 +23,8 @@ namespace Example {
 			Jobs.DiskStorageCache (image, cacheFolder);
 			if (size != null)
 				Jobs.Bitmaps (size.Value.Width, size.Value.Height);
+			if (size != null)
+				Jobs.MemoryCache (image, size.Value.Width, size.Value.Height);
 			return 0;
 		}
 	}
