@@ -27,11 +27,6 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Bitmaps {
 			void onBitmapCreated (JBitmap bitmap, object callerContext);
 		}
 
-		[JavaMember ("<init>", "()V")]
-		public void Init ()
-		{
-		}
-
 		[JavaMember ("createBitmapInternal", "(II" + Config + Ref)]
 		public virtual CloseableReference createBitmapInternal (int width, int height, JBitmap.JConfig bitmapConfig) =>
 			throw Vm.Throw ("java/lang/AbstractMethodError", "createBitmapInternal");
