@@ -21,10 +21,10 @@ namespace Example {
 			Jobs.CacheKey (image);
 			Jobs.DiskCacheConfig (cacheFolder);
 			Jobs.DiskStorageCache (image, cacheFolder);
-			if (size != null)
+			if (size != null) {
 				Jobs.Bitmaps (size.Value.Width, size.Value.Height);
-			if (size != null)
 				Jobs.MemoryCache (image, size.Value.Width, size.Value.Height);
+			}
 			return 0;
 		}
 	}

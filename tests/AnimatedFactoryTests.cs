@@ -3,7 +3,6 @@ using System.IO;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Runtime;
-using Com.Facebook.Common.References;
 using Com.Facebook.Imageformat;
 using Com.Facebook.Imagepipeline.Animated.Factory;
 using Com.Facebook.Imagepipeline.Bitmaps;
@@ -17,11 +16,6 @@ using Xunit;
 namespace Tests {
 
 	public class AnimatedFactoryTests {
-
-		class Factory : PlatformBitmapFactory {
-			public override CloseableReference CreateBitmapInternal (int width, int height, Bitmap.Config config) =>
-				CloseableReference.Of (Bitmap.CreateBitmap (width, height, config), SimpleBitmapReleaser.Instance);
-		}
 
 		class Executors : Java.Lang.Object, IExecutorSupplier {
 		}
@@ -37,7 +31,7 @@ namespace Tests {
 		public void ProviderHandsOutDrawableFactoryAndDecoders ()
 		{
 			var cache = new CountingMemoryCache (new Sizes (), new MemoryCacheParams (10, 10, 10, 10, 10));
-			var factory = AnimatedFactoryProvider.GetAnimatedFactory (new Factory (), new Executors (), cache);
+			var factory = AnimatedFactoryProvider.GetAnimatedFactory (new BitmapTests.Factory (), new Executors (), cache);
 			var drawables = factory.GetAnimatedDrawableFactory (Android.App.Application.Context);
 			var image = NewImage (4, 3);
 			Assert.True (drawables.SupportsImageType (image));

@@ -58,7 +58,7 @@ namespace Tests {
 		}
 	
 
-		class Factory : PlatformBitmapFactory {
+		internal class Factory : PlatformBitmapFactory {
 			public override CloseableReference CreateBitmapInternal (int width, int height, Bitmap.Config config) =>
 				CloseableReference.Of (Bitmap.CreateBitmap (width, height, config), SimpleBitmapReleaser.Instance);
 		}

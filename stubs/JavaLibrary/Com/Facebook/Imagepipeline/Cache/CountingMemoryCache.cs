@@ -60,18 +60,15 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Cache {
 			try {
 				lock (this) {
 					var old = Find (key);
-					if (old != null) {
-						entries.Remove (old);
-						given.Add (old.Value);
-					}
+					if (old != null)
+						GiveUp (old, given);
 					if (size > limits.maxCacheEntrySize)
 						return null;
 					while (entries.Count + 1 > limits.maxCacheEntries || entries.Sum (e => e.Size) + size > limits.maxCacheSize) {
 						var unused = entries.FirstOrDefault (e => e.Unused);
 						if (unused == null)
 							return null;
-						entries.Remove (unused);
-						given.Add (unused.Value);
+						GiveUp (unused, given);
 					}
 					var entry = new Entry { Key = key, Value = value.clone (), Size = size };
 					entries.Add (entry);
@@ -109,14 +106,20 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Cache {
 		Entry Find (object key) =>
 			entries.FirstOrDefault (e => key is JObject o ? (bool) Vm.Call (o, "equals", "(Ljava/lang/Object;)Z", e.Key) : Equals (key, e.Key));
 
+		/// <summary>Takes the entry out; its reference is closed once the lock is let go.</summary>
+		void GiveUp (Entry entry, List<CloseableReference> given)
+		{
+			entries.Remove (entry);
+			given.Add (entry.Value);
+		}
+
 		/// <summary>Gives up the least recently used unused values past the eviction queue's limits.</summary>
 		void TrimEvictionQueue (List<CloseableReference> given)
 		{
 			var queue = entries.Where (e => e.Unused).ToList ();
 			int bytes = queue.Sum (e => e.Size);
 			for (int i = 0; i < queue.Count && (queue.Count - i > limits.maxEvictionQueueEntries || bytes > limits.maxEvictionQueueSize); i++) {
-				entries.Remove (queue [i]);
-				given.Add (queue [i].Value);
+				GiveUp (queue [i], given);
 				bytes -= queue [i].Size;
 			}
 		}
