@@ -19,7 +19,7 @@ namespace Example {
 	}
 
 	static partial class Jobs {
-		/// <summary>Parses the image file; its width and height, or null where it can't be read.</summary>
+		/// <summary>Parses the image file; its width and height, or null where it can't be read or isn't an image.</summary>
 		public static (int Width, int Height)? EncodedImage (string image)
 		{
 			Console.WriteLine ("Encoded image:");
@@ -36,6 +36,10 @@ namespace Example {
 			Console.WriteLine ($"  {image}: format {encoded.ImageFormat}, size {encoded.Size} bytes, {encoded.Width}x{encoded.Height}, rotation {encoded.RotationAngle}");
 			var size = (encoded.Width, encoded.Height);
 			Image.CloseSafely (encoded);
+			if (size.Width == Image.UnknownWidth || size.Height == Image.UnknownHeight) {
+				Console.WriteLine ($"  '{image}' is not an image that the library recognises");
+				return null;
+			}
 			return size;
 		}
 	}
