@@ -56,43 +56,47 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Cache {
 			if (key == null || value == null)
 				throw Vm.Throw ("java/lang/NullPointerException", key == null ? "key" : "value");
 			int size = (int) Vm.Call (valueDescriptor, "getSizeInBytes", "(Ljava/lang/Object;)I", value.get ());
-			var given = new List<CloseableReference> ();
-			try {
-				lock (this) {
-					var old = Find (key);
-					if (old != null)
-						GiveUp (old, given);
-					if (size > limits.maxCacheEntrySize)
+			return Locked (given => {
+				var old = Find (key);
+				if (old != null)
+					GiveUp (old, given);
+				if (size > limits.maxCacheEntrySize)
+					return null;
+				while (entries.Count + 1 > limits.maxCacheEntries || entries.Sum (e => e.Size) + size > limits.maxCacheSize) {
+					var unused = entries.FirstOrDefault (e => e.Unused);
+					if (unused == null)
 						return null;
-					while (entries.Count + 1 > limits.maxCacheEntries || entries.Sum (e => e.Size) + size > limits.maxCacheSize) {
-						var unused = entries.FirstOrDefault (e => e.Unused);
-						if (unused == null)
-							return null;
-						GiveUp (unused, given);
-					}
-					var entry = new Entry { Key = key, Value = value.clone (), Size = size };
-					entries.Add (entry);
-					var result = entry.Value.clone ();
-					TrimEvictionQueue (given);
-					return result;
+					GiveUp (unused, given);
 				}
-			} finally {
-				foreach (var reference in given)
-					reference.close ();
-			}
+				var entry = new Entry { Key = key, Value = value.clone (), Size = size };
+				entries.Add (entry);
+				return entry;
+			});
 		}
 
 		/// <summary>A new reference to the value under the key, or null where none is cached.</summary>
-		public CloseableReference get (object key)
+		public CloseableReference get (object key) =>
+			Locked (given => {
+				var entry = Find (key);
+				if (entry == null)
+					return null;
+				entries.Remove (entry);
+				entries.Add (entry);
+				return entry;
+			});
+
+		/// <summary>
+		/// Under the lock, finds or makes the entry and keeps the eviction queue within its limits;
+		/// a new reference to its value, or null. The references given up close once the lock is let go.
+		/// </summary>
+		CloseableReference Locked (System.Func<List<CloseableReference>, Entry> body)
 		{
 			var given = new List<CloseableReference> ();
 			try {
 				lock (this) {
-					var entry = Find (key);
+					var entry = body (given);
 					if (entry == null)
 						return null;
-					entries.Remove (entry);
-					entries.Add (entry);
 					var result = entry.Value.clone ();
 					TrimEvictionQueue (given);
 					return result;
