@@ -77,11 +77,10 @@ namespace Com.Facebook.Imagepipeline.Bitmaps {
 			// Exact type: a normal virtual call is enough. A .NET subclass instead calls the Java
 			// base implementation non-virtually, so the call does not come back into the override
 			// and recurse.
-			if (((object) this).GetType () == ThresholdType) {
+			if (((object) this).GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_release_Landroid_graphics_Bitmap_, __args);
-				return;
-			}
-			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "release", "(Landroid/graphics/Bitmap;)V"), __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "release", "(Landroid/graphics/Bitmap;)V"), __args);
 			// Keeps the bitmap wrapper alive until the JNI call has returned, so its handle in
 			// __args stays valid.
 			GC.KeepAlive (value);
