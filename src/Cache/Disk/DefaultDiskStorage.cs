@@ -42,15 +42,14 @@ namespace Com.Facebook.Cache.Disk {
 						JNIEnv.StartCreateInstance (GetType (), __signature, __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, __signature, __args);
-				return;
+			} else {
+				if (id_ctor_Ljava_io_File_ILcom_facebook_cache_common_CacheErrorLogger_ == IntPtr.Zero)
+					id_ctor_Ljava_io_File_ILcom_facebook_cache_common_CacheErrorLogger_ = JNIEnv.GetMethodID (class_ref, "<init>", __signature);
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_io_File_ILcom_facebook_cache_common_CacheErrorLogger_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_io_File_ILcom_facebook_cache_common_CacheErrorLogger_, __args);
 			}
-
-			if (id_ctor_Ljava_io_File_ILcom_facebook_cache_common_CacheErrorLogger_ == IntPtr.Zero)
-				id_ctor_Ljava_io_File_ILcom_facebook_cache_common_CacheErrorLogger_ = JNIEnv.GetMethodID (class_ref, "<init>", __signature);
-			SetHandle (
-					JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_io_File_ILcom_facebook_cache_common_CacheErrorLogger_, __args),
-					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_io_File_ILcom_facebook_cache_common_CacheErrorLogger_, __args);
 			GC.KeepAlive (rootDirectory);
 			GC.KeepAlive (cacheErrorLogger);
 		}

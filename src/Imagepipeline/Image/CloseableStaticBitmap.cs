@@ -65,17 +65,16 @@ namespace Com.Facebook.Imagepipeline.Image
                 // object to this wrapper, so callbacks made during construction can already find
                 // this instance.
                 global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/graphics/Bitmap;Lcom/facebook/common/references/ResourceReleaser;Lcom/facebook/imagepipeline/image/QualityInfo;I)V", __args);
-                return;
+            } else {
+                // The constructor ID is looked up once and cached in a static field; the lookup is
+                // idempotent, so a race between threads only repeats the lookup.
+                if (id_ctor_Landroid_graphics_Bitmap_Lcom_facebook_common_references_ResourceReleaser_Lcom_facebook_imagepipeline_image_QualityInfo_I == IntPtr.Zero)
+                    id_ctor_Landroid_graphics_Bitmap_Lcom_facebook_common_references_ResourceReleaser_Lcom_facebook_imagepipeline_image_QualityInfo_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/graphics/Bitmap;Lcom/facebook/common/references/ResourceReleaser;Lcom/facebook/imagepipeline/image/QualityInfo;I)V");
+                SetHandle (
+                        global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_graphics_Bitmap_Lcom_facebook_common_references_ResourceReleaser_Lcom_facebook_imagepipeline_image_QualityInfo_I, __args),
+                        JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_graphics_Bitmap_Lcom_facebook_common_references_ResourceReleaser_Lcom_facebook_imagepipeline_image_QualityInfo_I, __args);
             }
-
-            // The constructor ID is looked up once and cached in a static field; the lookup is
-            // idempotent, so a race between threads only repeats the lookup.
-            if (id_ctor_Landroid_graphics_Bitmap_Lcom_facebook_common_references_ResourceReleaser_Lcom_facebook_imagepipeline_image_QualityInfo_I == IntPtr.Zero)
-                id_ctor_Landroid_graphics_Bitmap_Lcom_facebook_common_references_ResourceReleaser_Lcom_facebook_imagepipeline_image_QualityInfo_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/graphics/Bitmap;Lcom/facebook/common/references/ResourceReleaser;Lcom/facebook/imagepipeline/image/QualityInfo;I)V");
-            SetHandle (
-                    global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_graphics_Bitmap_Lcom_facebook_common_references_ResourceReleaser_Lcom_facebook_imagepipeline_image_QualityInfo_I, __args),
-                    JniHandleOwnership.TransferLocalRef);
-            JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_graphics_Bitmap_Lcom_facebook_common_references_ResourceReleaser_Lcom_facebook_imagepipeline_image_QualityInfo_I, __args);
             // The JValue array holds only raw handles, so these arguments must stay reachable
             // until the Java constructor has finished with them; otherwise the GC could collect a
             // wrapper and release its Java reference mid-call. The int rotationAngle is copied by
@@ -105,15 +104,14 @@ namespace Com.Facebook.Imagepipeline.Image
                         global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/facebook/common/references/CloseableReference;Lcom/facebook/imagepipeline/image/QualityInfo;I)V", __args),
                         JniHandleOwnership.TransferLocalRef);
                 global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/facebook/common/references/CloseableReference;Lcom/facebook/imagepipeline/image/QualityInfo;I)V", __args);
-                return;
+            } else {
+                if (id_ctor_Lcom_facebook_common_references_CloseableReference_Lcom_facebook_imagepipeline_image_QualityInfo_I == IntPtr.Zero)
+                    id_ctor_Lcom_facebook_common_references_CloseableReference_Lcom_facebook_imagepipeline_image_QualityInfo_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/facebook/common/references/CloseableReference;Lcom/facebook/imagepipeline/image/QualityInfo;I)V");
+                SetHandle (
+                        global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_facebook_common_references_CloseableReference_Lcom_facebook_imagepipeline_image_QualityInfo_I, __args),
+                        JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_facebook_common_references_CloseableReference_Lcom_facebook_imagepipeline_image_QualityInfo_I, __args);
             }
-
-            if (id_ctor_Lcom_facebook_common_references_CloseableReference_Lcom_facebook_imagepipeline_image_QualityInfo_I == IntPtr.Zero)
-                id_ctor_Lcom_facebook_common_references_CloseableReference_Lcom_facebook_imagepipeline_image_QualityInfo_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/facebook/common/references/CloseableReference;Lcom/facebook/imagepipeline/image/QualityInfo;I)V");
-            SetHandle (
-                    global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_facebook_common_references_CloseableReference_Lcom_facebook_imagepipeline_image_QualityInfo_I, __args),
-                    JniHandleOwnership.TransferLocalRef);
-            JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_facebook_common_references_CloseableReference_Lcom_facebook_imagepipeline_image_QualityInfo_I, __args);
             // Keeps the reference and quality info wrappers alive until the Java constructor
             // returns, for the same reason as in the four-argument constructor.
             GC.KeepAlive (bitmapReference);

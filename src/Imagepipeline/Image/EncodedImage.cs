@@ -106,17 +106,16 @@ namespace Com.Facebook.Imagepipeline.Image
 					JNIEnv.StartCreateInstance (GetType (), "(Lcom/facebook/common/internal/Supplier;)V", __args),
 					JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Lcom/facebook/common/internal/Supplier;)V", __args);
-				return;
+			} else {
+				// Looked up once and kept in a static. Threads racing on the first call all store the
+				// same ID, so no lock is taken.
+				if (id_ctor_Lcom_facebook_common_internal_Supplier_ == IntPtr.Zero)
+					id_ctor_Lcom_facebook_common_internal_Supplier_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/facebook/common/internal/Supplier;)V");
+				SetHandle (
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_facebook_common_internal_Supplier_, __args),
+					JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_facebook_common_internal_Supplier_, __args);
 			}
-
-			// Looked up once and kept in a static. Threads racing on the first call all store the
-			// same ID, so no lock is taken.
-			if (id_ctor_Lcom_facebook_common_internal_Supplier_ == IntPtr.Zero)
-				id_ctor_Lcom_facebook_common_internal_Supplier_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/facebook/common/internal/Supplier;)V");
-			SetHandle (
-				JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_facebook_common_internal_Supplier_, __args),
-				JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_facebook_common_internal_Supplier_, __args);
 			// Keeps the managed supplier reachable until the Java constructor has returned.
 			// Without it the collector could finalize that wrapper and release its Java reference
 			// while the call is still using it.
@@ -141,15 +140,14 @@ namespace Com.Facebook.Imagepipeline.Image
 					JNIEnv.StartCreateInstance (GetType (), "(Lcom/facebook/common/internal/Supplier;I)V", __args),
 					JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Lcom/facebook/common/internal/Supplier;I)V", __args);
-				return;
+			} else {
+				if (id_ctor_Lcom_facebook_common_internal_Supplier_I == IntPtr.Zero)
+					id_ctor_Lcom_facebook_common_internal_Supplier_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/facebook/common/internal/Supplier;I)V");
+				SetHandle (
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_facebook_common_internal_Supplier_I, __args),
+					JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_facebook_common_internal_Supplier_I, __args);
 			}
-
-			if (id_ctor_Lcom_facebook_common_internal_Supplier_I == IntPtr.Zero)
-				id_ctor_Lcom_facebook_common_internal_Supplier_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/facebook/common/internal/Supplier;I)V");
-			SetHandle (
-				JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_facebook_common_internal_Supplier_I, __args),
-				JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_facebook_common_internal_Supplier_I, __args);
 			// Only the supplier needs keeping alive. The int argument is copied into the JValue.
 			GC.KeepAlive (inputStreamSupplier);
 		}
@@ -169,15 +167,14 @@ namespace Com.Facebook.Imagepipeline.Image
 					JNIEnv.StartCreateInstance (GetType (), "(Lcom/facebook/common/references/CloseableReference;)V", __args),
 					JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Lcom/facebook/common/references/CloseableReference;)V", __args);
-				return;
+			} else {
+				if (id_ctor_Lcom_facebook_common_references_CloseableReference_ == IntPtr.Zero)
+					id_ctor_Lcom_facebook_common_references_CloseableReference_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/facebook/common/references/CloseableReference;)V");
+				SetHandle (
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_facebook_common_references_CloseableReference_, __args),
+					JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_facebook_common_references_CloseableReference_, __args);
 			}
-
-			if (id_ctor_Lcom_facebook_common_references_CloseableReference_ == IntPtr.Zero)
-				id_ctor_Lcom_facebook_common_references_CloseableReference_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/facebook/common/references/CloseableReference;)V");
-			SetHandle (
-				JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_facebook_common_references_CloseableReference_, __args),
-				JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_facebook_common_references_CloseableReference_, __args);
 			// Keeps the buffer reference wrapper alive until the Java constructor has returned.
 			GC.KeepAlive (pooledByteBufferRef);
 		}
