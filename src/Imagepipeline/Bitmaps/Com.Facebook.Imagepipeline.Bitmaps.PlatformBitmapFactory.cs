@@ -113,7 +113,7 @@ namespace Com.Facebook.Imagepipeline.Bitmaps {
 			{
 				// Handle is already set here because the base constructor has run. GetObjectClass
 				// returns a local reference that is valid only inside the current JNI frame.
-				IntPtr local_ref  = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				IntPtr local_ref  = JNIEnv.GetObjectClass (Handle);
 				// Promotes the class to a global reference so it stays valid for the life of this
 				// wrapper, until Dispose deletes it.
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
@@ -183,7 +183,7 @@ namespace Com.Facebook.Imagepipeline.Bitmaps {
 				__args [1] = new JValue (p1);
 				// The receiver is this wrapper's Handle, the Java object that passed Validate in
 				// the constructor.
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onBitmapCreated_Landroid_graphics_Bitmap_Ljava_lang_Object_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onBitmapCreated_Landroid_graphics_Bitmap_Ljava_lang_Object_, __args);
 			}
 
 		}
@@ -1422,7 +1422,7 @@ namespace Com.Facebook.Imagepipeline.Bitmaps {
 
 		/// <summary>
 		/// Delegate for Java calls to createBitmapInternal, the abstract method that concrete
-		/// subclasses must implement. Its parameters keep the names p0, p1 and p2 as they stand.
+		/// subclasses must implement.
 		/// </summary>
 		static Delegate cb_createBitmapInternal_IILandroid_graphics_Bitmap_Config_;
 #pragma warning disable 0169

@@ -16,8 +16,7 @@ namespace Com.Facebook.Imagepipeline.Drawable
 		/// <java-name>
 		/// createDrawable
 		/// </java-name>
-		[global::Android.Runtime.Register ("createDrawable", "(Lcom/facebook/imagepipeline/image/CloseableImage;)Landroid/graphics/drawable/Drawab" +
-"le;", "GetCreateDrawable_Lcom_facebook_imagepipeline_image_CloseableImage_Handler:Com.Facebook.Imagepipeline.Drawable.IDrawableFactoryInvoker, Naxam.FrescoImagePipelineBase.Droid")]
+		[global::Android.Runtime.Register ("createDrawable", "(Lcom/facebook/imagepipeline/image/CloseableImage;)Landroid/graphics/drawable/Drawable;", "GetCreateDrawable_Lcom_facebook_imagepipeline_image_CloseableImage_Handler:Com.Facebook.Imagepipeline.Drawable.IDrawableFactoryInvoker, Naxam.FrescoImagePipelineBase.Droid")]
 		 global::Android.Graphics.Drawables.Drawable CreateDrawable (global::Com.Facebook.Imagepipeline.Image.CloseableImage p0);
 
 		/// <java-name>

@@ -23,8 +23,8 @@ namespace Com.Facebook.Imagepipeline.Image
 		/// </java-name>
 		int Height {
 			// The Register attribute binds this getter to the Java method getHeight with JNI
-			// signature "()I" (returns int); the handler name after the colon must match a method
-			// on IImageInfoInvoker in this assembly, or calls from Java fail at runtime.
+			// signature "()I" (returns int); the handler name before the colon must match a method
+			// on IImageInfoInvoker, the type named after it, or calls from Java fail at runtime.
 			[global::Android.Runtime.Register ("getHeight", "()I", "GetGetHeightHandler:Com.Facebook.Imagepipeline.Image.IImageInfoInvoker, Naxam.FrescoImagePipelineBase.Droid")] get;
 		}
 

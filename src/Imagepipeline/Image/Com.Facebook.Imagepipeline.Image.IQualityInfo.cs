@@ -31,8 +31,8 @@ namespace Com.Facebook.Imagepipeline.Image
 		/// isOfGoodEnoughQuality
 		/// </java-name>
 		bool IsOfGoodEnoughQuality {
-			// Bound to isOfGoodEnoughQuality; the handler is resolved on IQualityInfoInvoker by
-			// the name after the colon.
+			// Bound to isOfGoodEnoughQuality; the handler named before the colon is resolved on
+			// IQualityInfoInvoker, the type named after it.
 			[global::Android.Runtime.Register ("isOfGoodEnoughQuality", "()Z", "GetIsOfGoodEnoughQualityHandler:Com.Facebook.Imagepipeline.Image.IQualityInfoInvoker, Naxam.FrescoImagePipelineBase.Droid")] get;
 		}
 
@@ -46,8 +46,8 @@ namespace Com.Facebook.Imagepipeline.Image
 		/// getQuality
 		/// </java-name>
 		int Quality {
-			// Quality maps to getQuality returning a Java int ("()I"); the shown code sets no
-			// range on the value.
+			// Quality maps to getQuality returning a Java int ("()I"); no range is set on the
+			// value.
 			[global::Android.Runtime.Register ("getQuality", "()I", "GetGetQualityHandler:Com.Facebook.Imagepipeline.Image.IQualityInfoInvoker, Naxam.FrescoImagePipelineBase.Droid")] get;
 		}
 
