@@ -189,11 +189,10 @@ namespace Com.Facebook.Imageformat {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (imageFormat);
 			bool __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_isStaticWebpFormat_Lcom_facebook_imageformat_ImageFormat_, __args);
-			bool __rsval = __ret;
 			// Keeps the managed wrapper alive until the Java call returns, so its handle cannot be
 			// collected while Java still uses it.
 			GC.KeepAlive (imageFormat);
-			return __rsval;
+			return __ret;
 		}
 
 		static IntPtr id_isWebpFormat_Lcom_facebook_imageformat_ImageFormat_;
@@ -206,9 +205,8 @@ namespace Com.Facebook.Imageformat {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (imageFormat);
 			bool __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_isWebpFormat_Lcom_facebook_imageformat_ImageFormat_, __args);
-			bool __rsval = __ret;
 			GC.KeepAlive (imageFormat);
-			return __rsval;
+			return __ret;
 		}
 
 	}

@@ -304,8 +304,7 @@ namespace Com.Facebook.Cache.Common {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_name);
 				// The returned local reference is owned by the wrapper through TransferLocalRef.
-				var __rm = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Common.CacheErrorLoggerCacheErrorCategory> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Common.CacheErrorLoggerCacheErrorCategory> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_name);
 			}

@@ -77,7 +77,7 @@ namespace Com.Facebook.Imagepipeline.Bitmaps {
 			// Exact type: a normal virtual call is enough. A .NET subclass instead calls the Java
 			// base implementation non-virtually, so the call does not come back into the override
 			// and recurse.
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_release_Landroid_graphics_Bitmap_, __args);
 			else
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "release", "(Landroid/graphics/Bitmap;)V"), __args);

@@ -22,32 +22,32 @@ namespace Com.Facebook.Imagepipeline.Image
         /// side nor callers already built.
         /// </summary>
         [global::Android.Runtime.Register ("DEFAULT_SAMPLE_SIZE")]
-        public const int DefaultSampleSize = (int) 1;
+        public const int DefaultSampleSize = 1;
 
         /// <summary>
         /// -1 marks a height that is not known yet. Check for it before using the value in
         /// arithmetic.
         /// </summary>
         [global::Android.Runtime.Register ("UNKNOWN_HEIGHT")]
-        public const int UnknownHeight = (int) -1;
+        public const int UnknownHeight = -1;
 
         /// <summary>
         /// -1 marks a rotation angle that is not known yet, as distinct from an angle of 0.
         /// </summary>
         [global::Android.Runtime.Register ("UNKNOWN_ROTATION_ANGLE")]
-        public const int UnknownRotationAngle = (int) -1;
+        public const int UnknownRotationAngle = -1;
 
         /// <summary>
         /// -1 marks a stream size that is not known yet.
         /// </summary>
         [global::Android.Runtime.Register ("UNKNOWN_STREAM_SIZE")]
-        public const int UnknownStreamSize = (int) -1;
+        public const int UnknownStreamSize = -1;
 
         /// <summary>
         /// -1 marks a width that is not known yet.
         /// </summary>
         [global::Android.Runtime.Register ("UNKNOWN_WIDTH")]
-        public const int UnknownWidth = (int) -1;
+        public const int UnknownWidth = -1;
 
 		/// <summary>
 		/// Filled by FindClass on first use and reused afterwards through the ref parameter, so the
@@ -776,13 +776,12 @@ namespace Com.Facebook.Imagepipeline.Image
 			// The argument array lives on the stack only for this call. That is enough because
 			// Java gets the handle value, not the array.
 			var __args = stackalloc JValue [1];
-			__args [0] = new JValue ((Java.Lang.Object) encodedImage);
+			__args [0] = new JValue (encodedImage);
 			var __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.EncodedImage> (JNIEnv.CallStaticObjectMethod  (class_ref, id_cloneOrNull_Lcom_facebook_imagepipeline_image_EncodedImage_, __args), JniHandleOwnership.TransferLocalRef);
-			global::Com.Facebook.Imagepipeline.Image.EncodedImage result = __ret;
 			// Called after the result is wrapped, so the argument's Java reference outlives the
 			// whole static call.
 			GC.KeepAlive (encodedImage);
-			return result;
+			return __ret;
 		}
 
 		static Delegate cb_close;
@@ -824,7 +823,7 @@ namespace Com.Facebook.Imagepipeline.Image
 			if (id_closeSafely_Lcom_facebook_imagepipeline_image_EncodedImage_ == IntPtr.Zero)
 				id_closeSafely_Lcom_facebook_imagepipeline_image_EncodedImage_ = JNIEnv.GetStaticMethodID (class_ref, "closeSafely", "(Lcom/facebook/imagepipeline/image/EncodedImage;)V");
 			var __args = stackalloc JValue [1];
-			__args [0] = new JValue ((Java.Lang.Object) encodedImage);
+			__args [0] = new JValue (encodedImage);
 			JNIEnv.CallStaticVoidMethod  (class_ref, id_closeSafely_Lcom_facebook_imagepipeline_image_EncodedImage_, __args);
 			GC.KeepAlive (encodedImage);
 		}
@@ -909,11 +908,10 @@ namespace Com.Facebook.Imagepipeline.Image
 			if (id_isMetaDataAvailable_Lcom_facebook_imagepipeline_image_EncodedImage_ == IntPtr.Zero)
 				id_isMetaDataAvailable_Lcom_facebook_imagepipeline_image_EncodedImage_ = JNIEnv.GetStaticMethodID (class_ref, "isMetaDataAvailable", "(Lcom/facebook/imagepipeline/image/EncodedImage;)Z");
 			var __args = stackalloc JValue [1];
-			__args [0] = new JValue ((Java.Lang.Object) encodedImage);
+			__args [0] = new JValue (encodedImage);
 			var __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_isMetaDataAvailable_Lcom_facebook_imagepipeline_image_EncodedImage_, __args);
-			bool result = __ret;
 			GC.KeepAlive (encodedImage);
-			return result;
+			return __ret;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.imagepipeline.image']/class[@name='EncodedImage']/method[@name='isValid' and count(parameter)=1 and parameter[1][@type='EncodedImage']]"
@@ -923,11 +921,10 @@ namespace Com.Facebook.Imagepipeline.Image
 			if (id_isValid_Lcom_facebook_imagepipeline_image_EncodedImage_ == IntPtr.Zero)
 				id_isValid_Lcom_facebook_imagepipeline_image_EncodedImage_ = JNIEnv.GetStaticMethodID (class_ref, "isValid", "(Lcom/facebook/imagepipeline/image/EncodedImage;)Z");
 			var __args = stackalloc JValue [1];
-			__args [0] = new JValue ((Java.Lang.Object) encodedImage);
+			__args [0] = new JValue (encodedImage);
 			var __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_isValid_Lcom_facebook_imagepipeline_image_EncodedImage_, __args);
-			bool result = __ret;
 			GC.KeepAlive (encodedImage);
-			return result;
+			return __ret;
 		}
 
 		static Delegate cb_parseMetaData;
