@@ -52,9 +52,6 @@ namespace JavaLibrary.Com.Facebook.Cache.Common {
 		[JavaMember ("valueOf", "(Ljava/lang/String;)" + Type)]
 		public static CacheErrorCategory valueOf (string name) => ValueOf (all, name);
 	}
-}
-
-namespace JavaLibrary.Com.Facebook.Cache.Common {
 
 	[JavaClass ("com/facebook/cache/common/NoOpCacheErrorLogger")]
 	public class NoOpCacheErrorLogger : JObject, CacheErrorLogger {

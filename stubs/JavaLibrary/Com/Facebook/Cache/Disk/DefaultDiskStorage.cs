@@ -65,7 +65,7 @@ namespace JavaLibrary.Com.Facebook.Cache.Disk {
 		}
 
 		public object getEntries () => new JArrayList (Directory.Exists (folder)
-			? Directory.GetFiles (folder, "*" + Content).Select (p => (object) new FileEntry (p)) : Enumerable.Empty<object> ());
+			? Directory.GetFiles (folder, "*" + Content).Select (p => new FileEntry (p)) : Enumerable.Empty<object> ());
 
 		public long remove (object entry) => remove ((string) Vm.Call (entry, "getId", "()Ljava/lang/String;"));
 

@@ -17,13 +17,13 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Bitmaps {
 		const string Bitmap = "Landroid/graphics/Bitmap;";
 		const string Config = "Landroid/graphics/Bitmap$Config;";
 		const string Display = "Landroid/util/DisplayMetrics;";
-		const string Context = "Ljava/lang/Object;";
+		const string CallerContext = "Ljava/lang/Object;";
 
 		object creationObserver;
 
 		[JavaClass ("com/facebook/imagepipeline/bitmaps/PlatformBitmapFactory$BitmapCreationObserver")]
 		public interface BitmapCreationObserver {
-			[JavaMember ("onBitmapCreated", "(" + Bitmap + Context + ")V")]
+			[JavaMember ("onBitmapCreated", "(" + Bitmap + CallerContext + ")V")]
 			void onBitmapCreated (JBitmap bitmap, object callerContext);
 		}
 
@@ -35,17 +35,17 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Bitmaps {
 		public void setCreationListener (object bitmapCreationObserver) => creationObserver = bitmapCreationObserver;
 
 		/// <summary>Tells the creation observer, if there is one, of a new bitmap.</summary>
-		[JavaMember ("addBitmapReference", "(" + Bitmap + Context + ")V")]
+		[JavaMember ("addBitmapReference", "(" + Bitmap + CallerContext + ")V")]
 		public void addBitmapReference (JBitmap bitmap, object callerContext)
 		{
 			if (creationObserver != null)
-				Vm.Call (creationObserver, "onBitmapCreated", "(" + Bitmap + Context + ")V", bitmap, callerContext);
+				Vm.Call (creationObserver, "onBitmapCreated", "(" + Bitmap + CallerContext + ")V", bitmap, callerContext);
 		}
 
 		[JavaMember ("createBitmap", "(II" + Ref)]
 		public CloseableReference createBitmap (int width, int height) => createBitmap (width, height, JBitmap.JConfig.ARGB_8888, null);
 
-		[JavaMember ("createBitmap", "(II" + Context + Ref)]
+		[JavaMember ("createBitmap", "(II" + CallerContext + Ref)]
 		public CloseableReference createBitmap (int width, int height, object callerContext) =>
 			createBitmap (width, height, JBitmap.JConfig.ARGB_8888, callerContext);
 
@@ -53,7 +53,7 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Bitmaps {
 		public CloseableReference createBitmap (int width, int height, JBitmap.JConfig bitmapConfig) => createBitmap (width, height, bitmapConfig, null);
 
 		/// <summary>A blank bitmap from the subclass; every other overload comes here.</summary>
-		[JavaMember ("createBitmap", "(II" + Config + Context + Ref)]
+		[JavaMember ("createBitmap", "(II" + Config + CallerContext + Ref)]
 		public CloseableReference createBitmap (int width, int height, JBitmap.JConfig bitmapConfig, object callerContext)
 		{
 			if (width <= 0 || height <= 0)
@@ -67,7 +67,7 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Bitmaps {
 		public CloseableReference createBitmap (JDisplayMetrics display, int width, int height, JBitmap.JConfig config) =>
 			createBitmap (display, width, height, config, null);
 
-		[JavaMember ("createBitmap", "(" + Display + "II" + Config + Context + Ref)]
+		[JavaMember ("createBitmap", "(" + Display + "II" + Config + CallerContext + Ref)]
 		public CloseableReference createBitmap (JDisplayMetrics display, int width, int height, JBitmap.JConfig config, object callerContext)
 		{
 			var reference = createBitmap (width, height, config, callerContext);
@@ -80,7 +80,7 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Bitmaps {
 		public CloseableReference createBitmap (int [] colors, int width, int height, JBitmap.JConfig config) =>
 			createBitmap (colors, width, height, config, null);
 
-		[JavaMember ("createBitmap", "([III" + Config + Context + Ref)]
+		[JavaMember ("createBitmap", "([III" + Config + CallerContext + Ref)]
 		public CloseableReference createBitmap (int [] colors, int width, int height, JBitmap.JConfig config, object callerContext) =>
 			createBitmap (null, colors, 0, width, width, height, config, callerContext);
 
@@ -88,7 +88,7 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Bitmaps {
 		public CloseableReference createBitmap (JDisplayMetrics display, int [] colors, int width, int height, JBitmap.JConfig config) =>
 			createBitmap (display, colors, 0, width, width, height, config, null);
 
-		[JavaMember ("createBitmap", "(" + Display + "[III" + Config + Context + Ref)]
+		[JavaMember ("createBitmap", "(" + Display + "[III" + Config + CallerContext + Ref)]
 		public CloseableReference createBitmap (JDisplayMetrics display, int [] colors, int width, int height, JBitmap.JConfig config, object callerContext) =>
 			createBitmap (display, colors, 0, width, width, height, config, callerContext);
 
@@ -97,7 +97,7 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Bitmaps {
 			createBitmap (display, colors, offset, stride, width, height, config, null);
 
 		/// <summary>A bitmap whose pixels are the colors, row after row, stride apart from offset on.</summary>
-		[JavaMember ("createBitmap", "(" + Display + "[IIIII" + Config + Context + Ref)]
+		[JavaMember ("createBitmap", "(" + Display + "[IIIII" + Config + CallerContext + Ref)]
 		public CloseableReference createBitmap (JDisplayMetrics display, int [] colors, int offset, int stride, int width, int height, JBitmap.JConfig config, object callerContext)
 		{
 			if (colors == null)
@@ -115,7 +115,7 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Bitmaps {
 		[JavaMember ("createBitmap", "(" + Bitmap + Ref)]
 		public CloseableReference createBitmap (JBitmap source) => createBitmap (source, null);
 
-		[JavaMember ("createBitmap", "(" + Bitmap + Context + Ref)]
+		[JavaMember ("createBitmap", "(" + Bitmap + CallerContext + Ref)]
 		public CloseableReference createBitmap (JBitmap source, object callerContext)
 		{
 			if (source == null)
@@ -127,7 +127,7 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Bitmaps {
 		public CloseableReference createBitmap (JBitmap source, int x, int y, int width, int height) =>
 			createBitmap (source, x, y, width, height, null, false, null);
 
-		[JavaMember ("createBitmap", "(" + Bitmap + "IIII" + Context + Ref)]
+		[JavaMember ("createBitmap", "(" + Bitmap + "IIII" + CallerContext + Ref)]
 		public CloseableReference createBitmap (JBitmap source, int x, int y, int width, int height, object callerContext) =>
 			createBitmap (source, x, y, width, height, null, false, callerContext);
 
@@ -139,7 +139,7 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Bitmaps {
 		/// A copy of a rectangle of the source, scaled by the matrix; each pixel of the copy takes
 		/// the source pixel it maps back to.
 		/// </summary>
-		[JavaMember ("createBitmap", "(" + Bitmap + "IIIILandroid/graphics/Matrix;Z" + Context + Ref)]
+		[JavaMember ("createBitmap", "(" + Bitmap + "IIIILandroid/graphics/Matrix;Z" + CallerContext + Ref)]
 		public CloseableReference createBitmap (JBitmap source, int x, int y, int width, int height, JMatrix matrix, bool filter, object callerContext)
 		{
 			if (source == null)
@@ -162,7 +162,7 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Bitmaps {
 		public CloseableReference createScaledBitmap (JBitmap source, int destinationWidth, int destinationHeight, bool filter) =>
 			createScaledBitmap (source, destinationWidth, destinationHeight, filter, null);
 
-		[JavaMember ("createScaledBitmap", "(" + Bitmap + "IIZ" + Context + Ref)]
+		[JavaMember ("createScaledBitmap", "(" + Bitmap + "IIZ" + CallerContext + Ref)]
 		public CloseableReference createScaledBitmap (JBitmap source, int destinationWidth, int destinationHeight, bool filter, object callerContext)
 		{
 			if (source == null)

@@ -8,7 +8,7 @@ namespace JavaLibrary.Com.Facebook.Imagepipeline.Image {
 
 	public sealed class ImageHeaders {
 		public ImageFormat Format = ImageFormat.UNKNOWN;
-		public int Width = -1, Height = -1, Rotation;
+		public int Width = EncodedImage.UNKNOWN_WIDTH, Height = EncodedImage.UNKNOWN_HEIGHT, Rotation;
 
 		public static ImageHeaders Read (byte [] b)
 		{
