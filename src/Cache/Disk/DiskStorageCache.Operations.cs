@@ -377,11 +377,9 @@ namespace Com.Facebook.Cache.Disk
 				__ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Binaryresource.IBinaryResource> (JNIEnv.CallObjectMethod  (Handle, id_getResource_Lcom_facebook_cache_common_CacheKey_, __args), JniHandleOwnership.TransferLocalRef);
 			else
 				__ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Binaryresource.IBinaryResource> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getResource", "(Lcom/facebook/cache/common/CacheKey;)Lcom/facebook/binaryresource/BinaryResource;"), __args), JniHandleOwnership.TransferLocalRef);
-			var __rsval = __ret;
-			// Keeps the key wrapper reachable until the Java call has finished; the result is
-			// copied out first so the KeepAlive runs after the call.
+			// Keeps the key wrapper reachable until the Java call has finished.
 			GC.KeepAlive (key);
-			return __rsval;
+			return __ret;
 		}
 
 		static Delegate cb_hasKey_Lcom_facebook_cache_common_CacheKey_;
@@ -422,11 +420,10 @@ namespace Com.Facebook.Cache.Disk
 				__ret = JNIEnv.CallBooleanMethod  (Handle, id_hasKey_Lcom_facebook_cache_common_CacheKey_, __args);
 			else
 				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "hasKey", "(Lcom/facebook/cache/common/CacheKey;)Z"), __args);
-			var __rsval = __ret;
 			// Still needed although the result is a bool: the key's handle was in use for the
 			// whole Java call.
 			GC.KeepAlive (key);
-			return __rsval;
+			return __ret;
 		}
 
 		static Delegate cb_hasKeySync_Lcom_facebook_cache_common_CacheKey_;
@@ -467,9 +464,8 @@ namespace Com.Facebook.Cache.Disk
 				__ret = JNIEnv.CallBooleanMethod  (Handle, id_hasKeySync_Lcom_facebook_cache_common_CacheKey_, __args);
 			else
 				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "hasKeySync", "(Lcom/facebook/cache/common/CacheKey;)Z"), __args);
-			var __rsval = __ret;
 			GC.KeepAlive (key);
-			return __rsval;
+			return __ret;
 		}
 
 		static Delegate cb_insert_Lcom_facebook_cache_common_CacheKey_Lcom_facebook_cache_common_WriterCallback_;
@@ -514,12 +510,11 @@ namespace Com.Facebook.Cache.Disk
 				__ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Binaryresource.IBinaryResource> (JNIEnv.CallObjectMethod  (Handle, id_insert_Lcom_facebook_cache_common_CacheKey_Lcom_facebook_cache_common_WriterCallback_, __args), JniHandleOwnership.TransferLocalRef);
 			else
 				__ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Binaryresource.IBinaryResource> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "insert", "(Lcom/facebook/cache/common/CacheKey;Lcom/facebook/cache/common/WriterCallback;)Lcom/facebook/binaryresource/BinaryResource;"), __args), JniHandleOwnership.TransferLocalRef);
-			var __rsval = __ret;
 			// Both wrappers stay reachable until the Java call returns, since the argument array
 			// holds only their raw handles.
 			GC.KeepAlive (key);
 			GC.KeepAlive (callback);
-			return __rsval;
+			return __ret;
 		}
 
 		static Delegate cb_probe_Lcom_facebook_cache_common_CacheKey_;
@@ -559,11 +554,10 @@ namespace Com.Facebook.Cache.Disk
 				__ret = JNIEnv.CallBooleanMethod  (Handle, id_probe_Lcom_facebook_cache_common_CacheKey_, __args);
 			else
 				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "probe", "(Lcom/facebook/cache/common/CacheKey;)Z"), __args);
-			var __rsval = __ret;
 			// The key's handle was in the argument array, so its wrapper is kept alive past the
 			// call.
 			GC.KeepAlive (key);
-			return __rsval;
+			return __ret;
 		}
 
 		static Delegate cb_remove_Lcom_facebook_cache_common_CacheKey_;
