@@ -44,7 +44,7 @@ namespace Example {
 				return;
 			}
 			var cache = new Com.Facebook.Cache.Disk.DiskStorageCache (
-				new DefaultDiskStorage (new Java.IO.File (cacheFolder), 1, null), null,
+				new DefaultDiskStorage (new Java.IO.File (cacheFolder), Com.Facebook.Cache.Disk.DiskStorageCache.StartOfVersioning, null), null,
 				new Com.Facebook.Cache.Disk.DiskStorageCache.Params (0, 10 << 20, 40 << 20), new EventPrinter (), null, null, null, null, true);
 			var key = new SimpleCacheKey (new Uri (Path.GetFullPath (image)).ToString ());
 			try {

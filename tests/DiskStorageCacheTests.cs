@@ -41,7 +41,7 @@ namespace Tests {
 		readonly string folder = Path.Combine (Path.GetTempPath (), "disk-cache-" + Guid.NewGuid ().ToString ("N"));
 
 		DiskStorageCache Cache (long limit, ICacheErrorLogger logger = null, ICacheEventListener listener = null) =>
-			new DiskStorageCache (new DefaultDiskStorage (new Java.IO.File (folder), 1, logger), null,
+			new DiskStorageCache (new DefaultDiskStorage (new Java.IO.File (folder), DiskStorageCache.StartOfVersioning, logger), null,
 				new DiskStorageCache.Params (0, limit, limit), listener, logger, null, null, null, false);
 
 		static byte [] Bytes (int n, byte b) => Enumerable.Repeat (b, n).ToArray ();

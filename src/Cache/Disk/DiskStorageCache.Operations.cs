@@ -241,11 +241,11 @@ namespace Com.Facebook.Cache.Disk
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_awaitIndex;
 		/// <summary>
 		/// Protected, so only this class and its subclasses can call AwaitIndex from C#; Java still
 		/// reaches overrides through GetAwaitIndexHandler.
 		/// </summary>
-		static IntPtr id_awaitIndex;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.cache.disk']/class[@name='DiskStorageCache']/method[@name='awaitIndex' and count(parameter)=0]"
 		[Register ("awaitIndex", "()V", "GetAwaitIndexHandler")]
 		protected virtual void AwaitIndex ()

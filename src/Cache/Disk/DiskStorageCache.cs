@@ -35,7 +35,7 @@ namespace Com.Facebook.Cache.Disk
 		}
 
 		/// <summary>
-		/// The base wrapper compares the runtime type with ThresholdType to choose between virtual
+		/// The bound members compare the runtime type with ThresholdType to choose between virtual
 		/// and nonvirtual Java calls; these two overrides tie that test to this exact class.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
@@ -57,7 +57,7 @@ namespace Com.Facebook.Cache.Disk
 		/// </summary>
 		static IntPtr id_ctor_Lcom_facebook_cache_disk_DiskStorage_Lcom_facebook_cache_disk_EntryEvictionComparatorSupplier_Lcom_facebook_cache_disk_DiskStorageCache_Params_Lcom_facebook_cache_common_CacheEventListener_Lcom_facebook_cache_common_CacheErrorLogger_Lcom_facebook_common_disk_DiskTrimmableRegistry_Landroid_content_Context_Ljava_util_concurrent_Executor_Z;
 		[Register (".ctor", "(Lcom/facebook/cache/disk/DiskStorage;Lcom/facebook/cache/disk/EntryEvictionComparatorSupplier;Lcom/facebook/cache/disk/DiskStorageCache$Params;Lcom/facebook/cache/common/CacheEventListener;Lcom/facebook/cache/common/CacheErrorLogger;Lcom/facebook/common/disk/DiskTrimmableRegistry;Landroid/content/Context;Ljava/util/concurrent/Executor;Z)V", "")]
-		public unsafe DiskStorageCache (global::Com.Facebook.Cache.Disk.IDiskStorage diskStorage, global::Com.Facebook.Cache.Disk.IEntryEvictionComparatorSupplier entryEvictionComparatorSupplier, global::Com.Facebook.Cache.Disk.DiskStorageCache.Params @params, global::Com.Facebook.Cache.Common.ICacheEventListener cacheEventListener, global::Com.Facebook.Cache.Common.ICacheErrorLogger cacheErrorLogger, global::Com.Facebook.Common.Disk.IDiskTrimmableRegistry diskTrimmableRegistry, global::Android.Content.Context context, global::Java.Util.Concurrent.IExecutor executorForBackgrountInit, bool indexPopulateAtStartupEnabled) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DiskStorageCache (global::Com.Facebook.Cache.Disk.IDiskStorage diskStorage, global::Com.Facebook.Cache.Disk.IEntryEvictionComparatorSupplier entryEvictionComparatorSupplier, global::Com.Facebook.Cache.Disk.DiskStorageCache.Params @params, global::Com.Facebook.Cache.Common.ICacheEventListener cacheEventListener, global::Com.Facebook.Cache.Common.ICacheErrorLogger cacheErrorLogger, global::Com.Facebook.Common.Disk.IDiskTrimmableRegistry diskTrimmableRegistry, global::Android.Content.Context context, global::Java.Util.Concurrent.IExecutor executorForBackgroundInit, bool indexPopulateAtStartupEnabled) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The signature must list the parameter types in the same order as the argument array
 			// below, or the Java constructor lookup fails or reads the arguments wrongly.
@@ -77,7 +77,7 @@ namespace Com.Facebook.Cache.Disk
 			__args [4] = new JValue (cacheErrorLogger);
 			__args [5] = new JValue (diskTrimmableRegistry);
 			__args [6] = new JValue (context);
-			__args [7] = new JValue (executorForBackgrountInit);
+			__args [7] = new JValue (executorForBackgroundInit);
 			__args [8] = new JValue (indexPopulateAtStartupEnabled);
 			// A C# subclass has to exist in Java as its own type so that Java calls can reach its
 			// overrides, so the constructor is resolved against GetType() and not the fixed class
@@ -107,7 +107,7 @@ namespace Com.Facebook.Cache.Disk
 			GC.KeepAlive (cacheErrorLogger);
 			GC.KeepAlive (diskTrimmableRegistry);
 			GC.KeepAlive (context);
-			GC.KeepAlive (executorForBackgrountInit);
+			GC.KeepAlive (executorForBackgroundInit);
 		}
 	}
 }
