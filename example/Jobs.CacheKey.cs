@@ -10,7 +10,7 @@ namespace Example {
 			var uri = Android.Net.Uri.Parse ("file://" + System.IO.Path.GetFullPath (image));
 			var key = new DebuggingCacheKey (uri.ToString (), new Java.Lang.Object (), uri);
 			Console.WriteLine ($"  debugging key: {key} (uri {key.SourceUri}, context {key.CallerContext})");
-			Console.WriteLine ($"  error categories: {string.Join (", ", (object []) CacheErrorLoggerCacheErrorCategory.Values ())}");
+			Console.WriteLine ($"  error categories: {string.Join (", ", CacheErrorLoggerCacheErrorCategory.Values ())}");
 		}
 	}
 }

@@ -66,7 +66,7 @@ namespace Tests {
 		}
 
 		[Fact]
-		public unsafe void JavaWebpTranscoderThroughItsInvoker ()
+		public void JavaWebpTranscoderThroughItsInvoker ()
 		{
 			IntPtr type = JNIEnv.FindClass ("com/facebook/imagepipeline/nativecode/WebpTranscoderImpl");
 			IntPtr ctor = JNIEnv.GetMethodID (type, "<init>", "()V");

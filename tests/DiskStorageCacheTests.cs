@@ -22,7 +22,7 @@ namespace Tests {
 
 		class Logger : Java.Lang.Object, ICacheErrorLogger {
 			public CacheErrorLoggerCacheErrorCategory Last;
-			public void LogError (CacheErrorLoggerCacheErrorCategory p0, Java.Lang.Class p1, string p2, Java.Lang.Throwable p3) => Last = p0;
+			public void LogError (CacheErrorLoggerCacheErrorCategory category, Java.Lang.Class from, string message, Java.Lang.Throwable t) => Last = category;
 		}
 
 		class Listener : Java.Lang.Object, ICacheEventListener {
